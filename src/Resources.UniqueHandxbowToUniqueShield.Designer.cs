@@ -9,7 +9,7 @@ namespace D3MediaLib.Properties {
     internal partial class Resources {
 
         /// <summary>
-        ///   Returns the cached Bitmap unique_handxbow_013.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_handxbow_013 {
             get {
@@ -19,7 +19,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_handxbow_014.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_handxbow_014 {
             get {
@@ -29,7 +29,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_handxbow_015.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_handxbow_015 {
             get {
@@ -39,7 +39,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_handxbow_016.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_handxbow_016 {
             get {
@@ -49,7 +49,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_001 {
             get {
@@ -59,7 +59,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_002 {
             get {
@@ -69,7 +69,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_003 {
             get {
@@ -79,7 +79,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_004 {
             get {
@@ -89,7 +89,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_005 {
             get {
@@ -99,7 +99,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_006 {
             get {
@@ -109,7 +109,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_007 {
             get {
@@ -119,7 +119,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_008 {
             get {
@@ -129,7 +129,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_009 {
             get {
@@ -139,7 +139,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_010 {
             get {
@@ -149,7 +149,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_011 {
             get {
@@ -159,7 +159,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_012.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_012 {
             get {
@@ -169,7 +169,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_1h_013.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_1h_013 {
             get {
@@ -179,7 +179,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_001 {
             get {
@@ -189,7 +189,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_002 {
             get {
@@ -199,7 +199,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_003 {
             get {
@@ -209,7 +209,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_004 {
             get {
@@ -219,7 +219,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_005 {
             get {
@@ -229,7 +229,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_006 {
             get {
@@ -239,7 +239,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_007 {
             get {
@@ -249,7 +249,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_008 {
             get {
@@ -259,7 +259,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_009 {
             get {
@@ -269,7 +269,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_010 {
             get {
@@ -279,7 +279,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_011 {
             get {
@@ -289,7 +289,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_012.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_012 {
             get {
@@ -299,7 +299,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mace_2h_013.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mace_2h_013 {
             get {
@@ -309,7 +309,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_001 {
             get {
@@ -319,7 +319,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_002 {
             get {
@@ -329,7 +329,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_003 {
             get {
@@ -339,7 +339,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_004 {
             get {
@@ -349,7 +349,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_005 {
             get {
@@ -359,7 +359,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_006 {
             get {
@@ -369,7 +369,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_007 {
             get {
@@ -379,7 +379,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_008 {
             get {
@@ -389,7 +389,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_009 {
             get {
@@ -399,7 +399,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_010 {
             get {
@@ -409,7 +409,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_011 {
             get {
@@ -419,7 +419,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_012.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_012 {
             get {
@@ -429,7 +429,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_013.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_013 {
             get {
@@ -439,7 +439,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_014.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_014 {
             get {
@@ -449,7 +449,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_1h_015.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_1h_015 {
             get {
@@ -459,7 +459,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_001 {
             get {
@@ -469,7 +469,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_002 {
             get {
@@ -479,7 +479,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_003 {
             get {
@@ -489,7 +489,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_004 {
             get {
@@ -499,7 +499,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_005 {
             get {
@@ -509,7 +509,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_006 {
             get {
@@ -519,7 +519,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_007 {
             get {
@@ -529,7 +529,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_008 {
             get {
@@ -539,7 +539,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_009 {
             get {
@@ -549,7 +549,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_010 {
             get {
@@ -559,7 +559,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_011 {
             get {
@@ -569,7 +569,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mighty_2h_012.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mighty_2h_012 {
             get {
@@ -579,7 +579,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_001 {
             get {
@@ -589,7 +589,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_002 {
             get {
@@ -599,7 +599,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_003 {
             get {
@@ -609,7 +609,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_004 {
             get {
@@ -619,7 +619,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_005 {
             get {
@@ -629,7 +629,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_006 {
             get {
@@ -639,7 +639,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_007 {
             get {
@@ -649,7 +649,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_008 {
             get {
@@ -659,7 +659,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_009 {
             get {
@@ -669,7 +669,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_010 {
             get {
@@ -679,7 +679,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_011 {
             get {
@@ -689,7 +689,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_mojo_012.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_mojo_012 {
             get {
@@ -699,7 +699,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_001 {
             get {
@@ -709,7 +709,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_002 {
             get {
@@ -719,7 +719,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_003 {
             get {
@@ -729,7 +729,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_004 {
             get {
@@ -739,7 +739,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_005 {
             get {
@@ -749,7 +749,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_006 {
             get {
@@ -759,7 +759,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_007 {
             get {
@@ -769,7 +769,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_008 {
             get {
@@ -779,7 +779,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_009 {
             get {
@@ -789,7 +789,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_010 {
             get {
@@ -799,7 +799,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_011 {
             get {
@@ -809,7 +809,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_012.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_012 {
             get {
@@ -819,7 +819,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_orb_013.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_orb_013 {
             get {
@@ -829,7 +829,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_001 {
             get {
@@ -839,7 +839,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_002 {
             get {
@@ -849,7 +849,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_003 {
             get {
@@ -859,7 +859,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_004 {
             get {
@@ -869,7 +869,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_005 {
             get {
@@ -879,7 +879,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_006 {
             get {
@@ -889,7 +889,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_007 {
             get {
@@ -899,7 +899,7 @@ namespace D3MediaLib.Properties {
         }
 
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_008 {
             get {
@@ -909,7 +909,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_009 {
             get {
@@ -919,7 +919,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_010 {
             get {
@@ -929,7 +929,7 @@ namespace D3MediaLib.Properties {
         }
 
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_011 {
             get {
@@ -939,7 +939,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_012.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_012 {
             get {
@@ -949,7 +949,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_013.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_013 {
             get {
@@ -959,7 +959,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_pants_014.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_pants_014 {
             get {
@@ -969,7 +969,7 @@ namespace D3MediaLib.Properties {
         }
 
         /// <summary>
-        ///   Returns the cached Bitmap unique_polearm_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_polearm_001 {
             get {
@@ -979,7 +979,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_polearm_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_polearm_002 {
             get {
@@ -989,7 +989,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_polearm_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_polearm_003 {
             get {
@@ -999,7 +999,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_polearm_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_polearm_004 {
             get {
@@ -1009,7 +1009,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_polearm_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_polearm_005 {
             get {
@@ -1019,7 +1019,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_polearm_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_polearm_006 {
             get {
@@ -1029,7 +1029,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_polearm_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_polearm_007 {
             get {
@@ -1039,7 +1039,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_polearm_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_polearm_008 {
             get {
@@ -1049,7 +1049,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_quiver_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_quiver_001 {
             get {
@@ -1059,7 +1059,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_quiver_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_quiver_002 {
             get {
@@ -1069,7 +1069,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_quiver_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_quiver_003 {
             get {
@@ -1079,7 +1079,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_quiver_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_quiver_004 {
             get {
@@ -1089,7 +1089,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_quiver_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_quiver_005 {
             get {
@@ -1099,7 +1099,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_quiver_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_quiver_006 {
             get {
@@ -1109,7 +1109,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_quiver_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_quiver_007 {
             get {
@@ -1119,7 +1119,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_quiver_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_quiver_008 {
             get {
@@ -1129,7 +1129,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_001 {
             get {
@@ -1139,7 +1139,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_002 {
             get {
@@ -1149,7 +1149,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_003 {
             get {
@@ -1159,7 +1159,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_004 {
             get {
@@ -1169,7 +1169,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_005 {
             get {
@@ -1179,7 +1179,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_006 {
             get {
@@ -1189,7 +1189,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_007 {
             get {
@@ -1199,7 +1199,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_008 {
             get {
@@ -1209,7 +1209,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_009 {
             get {
@@ -1219,7 +1219,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_010 {
             get {
@@ -1229,7 +1229,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_011 {
             get {
@@ -1239,7 +1239,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_012.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_012 {
             get {
@@ -1249,7 +1249,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_013.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_013 {
             get {
@@ -1259,7 +1259,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_014.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_014 {
             get {
@@ -1269,7 +1269,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_015.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_015 {
             get {
@@ -1279,7 +1279,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_016.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_016 {
             get {
@@ -1289,7 +1289,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_017.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_017 {
             get {
@@ -1299,7 +1299,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_018.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_018 {
             get {
@@ -1309,7 +1309,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_019.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_019 {
             get {
@@ -1319,7 +1319,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_020.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_020 {
             get {
@@ -1329,7 +1329,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_021.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_021 {
             get {
@@ -1339,7 +1339,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_022.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_022 {
             get {
@@ -1349,7 +1349,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_ring_023.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_ring_023 {
             get {
@@ -1359,7 +1359,7 @@ namespace D3MediaLib.Properties {
         }
 
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_001.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_001 {
             get {
@@ -1369,7 +1369,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_002.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_002 {
             get {
@@ -1379,7 +1379,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_003.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_003 {
             get {
@@ -1389,7 +1389,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_004.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_004 {
             get {
@@ -1399,7 +1399,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_005.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_005 {
             get {
@@ -1409,7 +1409,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_006.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_006 {
             get {
@@ -1419,7 +1419,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_007.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_007 {
             get {
@@ -1429,7 +1429,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_008.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_008 {
             get {
@@ -1439,7 +1439,7 @@ namespace D3MediaLib.Properties {
         }
 
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_009.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_009 {
             get {
@@ -1449,7 +1449,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_010.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_010 {
             get {
@@ -1459,7 +1459,7 @@ namespace D3MediaLib.Properties {
         }
         
         /// <summary>
-        ///   Returns the cached Bitmap unique_shield_011.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap unique_shield_011 {
             get {
